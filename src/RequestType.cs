@@ -1,0 +1,9 @@
+namespace SimpleQueueingSystem.Enums
+{
+    public enum RequestType
+    {
+        Claim,
+        ChangeOfAddress
+    }
+
+}
